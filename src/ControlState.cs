@@ -1,0 +1,15 @@
+using UnityEngine;
+using System;
+/// <summary>
+/// Serialized as ints; inserting a state shifts the later numbers and changes what saved values
+/// mean.
+/// </summary>
+[System.Serializable] public enum ControlState : int {
+    WaitingForFirstTouch = 0,
+    WaitingForSecondTouch = 1,
+    MovingCharacter = 2,
+    WaitingForMovement = 3,
+    ZoomingCamera = 4,
+    RotatingCamera = 5,
+    WaitingForNoFingers = 6,
+}
